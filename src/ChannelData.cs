@@ -49,6 +49,7 @@ namespace ChannelOptimizer
         public decimal Frequency
         {
             get { return _frequency; }
+            set { _frequency = value; }
         }
 
         public ChannelControl CheckBox

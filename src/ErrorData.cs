@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace ChannelOptimizer
 {
@@ -81,16 +82,16 @@ namespace ChannelOptimizer
         }
 
         /// <summary>
-        /// Two errors count as equal when the error channel, the calculation name and the sizes of
-        /// both pair lists match. The list contents are not compared.
+        /// Two errors count as equal when the error channel, the calculation name and the contents
+        /// of both pair lists match.
         /// </summary>
         public override bool Equals(object obj)
         {
             ErrorData ed = obj as ErrorData;
             return ed != null &&
                 ed._errorChannel == _errorChannel &&
-                ed._intermodulationChannels1.Count == _intermodulationChannels1.Count &&
-                ed._intermodulationChannels2.Count == _intermodulationChannels2.Count &&
+                ed._intermodulationChannels1.SequenceEqual(_intermodulationChannels1) &&
+                ed._intermodulationChannels2.SequenceEqual(_intermodulationChannels2) &&
                 ed._calculation == _calculation;
         }
 

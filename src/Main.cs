@@ -248,6 +248,9 @@ namespace ChannelOptimizer
                 BasicData.Settings.ActualLocation = TechnicalSettings.Location.USA;
 
             BasicData.Settings.Reset();
+            // The channels keep their numbers but take the frequencies of the new location.
+            foreach (ChannelData channel in _channels)
+                channel.Frequency = BasicData.Settings.FirstFrequency + (channel.Channel - BasicData.Settings.FirstChannel) * BasicData.Settings.FrequencyIncrement;
 
 			CheckChannels();
             Recalculate(null);

@@ -119,6 +119,7 @@ namespace ChannelOptimizer.Tests
             Check(50);
             tabs.SelectedIndex = 1;
             Assert.Equal(TechnicalSettings.Location.USA, BasicData.Settings.ActualLocation);
+            Assert.Equal(902.250M, Data(6).Frequency);
             Assert.Same(tabs.SelectedTab, Find<Panel>("panelChannels").Parent);
             Assert.Same(tabs.SelectedTab, Find<Panel>("panelLegend").Parent);
             Assert.Same(tabs.SelectedTab, Find<Button>("btnClearSelection").Parent);

@@ -54,6 +54,13 @@ namespace ChannelOptimizer.Tests
             data.RemoveError(61);
             Assert.False(box.HasSelectivityError);
             Assert.Equal("", data.ErrorText);
+
+            // Clashes through two pairs of one distance are both kept, so removing one pair leaves
+            // the other.
+            data.AddError(new ErrorData(62, new List<int> { 65 }, new List<int> { 63 }, new Calculation3rdOrder().Name));
+            data.AddError(new ErrorData(62, new List<int> { 66 }, new List<int> { 64 }, new Calculation3rdOrder().Name));
+            data.RemoveError(63);
+            Assert.True(box.HasIntermodulationError);
         }
 
         [Fact]
