@@ -55,11 +55,11 @@ namespace ChannelOptimizer
         /// </summary>
         private List<Difference> _diffs = new List<Difference>();
 
-        private void CheckDiff(List<ChannelData> channels, int checkIndex, int errorChannel, List<int> clashIndices1, List<int> clashIndices2)
+        private void CheckDiff(List<ChannelData> channels, int checkIndex, int errorChannel, List<int> clashChannels1, List<int> clashChannels2)
         {
             // Offsets that fall outside the list are dropped.
             if (checkIndex >= 0 && checkIndex < channels.Count)
-                SetError(channels[checkIndex], errorChannel, clashIndices1, clashIndices2, this);
+                SetError(channels[checkIndex], errorChannel, clashChannels1, clashChannels2, this);
         }
         public override void Initialize()
         {
