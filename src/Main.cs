@@ -75,8 +75,7 @@ namespace ChannelOptimizer
                 tt.InitialDelay = 300;
 				tt.SetToolTip(control, "");
 
-                control.Tag = new ChannelData(channel, freq, control, tt);
-                _channels.Add((ChannelData)control.Tag);
+                _channels.Add(new ChannelData(channel, freq, control, tt));
                 control.Tag = _channels[_channels.Count - 1];
 
                 freq += BasicData.Settings.FrequencyIncrement;
