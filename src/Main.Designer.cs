@@ -9,7 +9,7 @@ namespace ChannelOptimizer
         private System.Windows.Forms.Label lblYellow;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblGreen;
       private System.Windows.Forms.CheckBox chkAllowDisharmonized;
       private System.Windows.Forms.Button btnClearSelection;
       private System.Windows.Forms.Label label1;
@@ -170,7 +170,7 @@ namespace ChannelOptimizer
             this.btnClearSelection = new System.Windows.Forms.Button();
             this.chkAllowDisharmonized = new System.Windows.Forms.CheckBox();
             this.panelLegend = new System.Windows.Forms.Panel();
-            this.label9 = new System.Windows.Forms.Label();
+            this.lblGreen = new System.Windows.Forms.Label();
             this.lblRed = new System.Windows.Forms.Label();
             this.lblYellow = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -1168,7 +1168,7 @@ namespace ChannelOptimizer
             // 
             this.panelLegend.Anchor = (((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right));
-            this.panelLegend.Controls.Add(this.label9);
+            this.panelLegend.Controls.Add(this.lblGreen);
             this.panelLegend.Controls.Add(this.lblRed);
             this.panelLegend.Controls.Add(this.lblYellow);
             this.panelLegend.Controls.Add(this.label1);
@@ -1177,17 +1177,17 @@ namespace ChannelOptimizer
             this.panelLegend.Size = new System.Drawing.Size(853, 95);
             this.panelLegend.TabIndex = 2;
             // 
-            // label9
+            // lblGreen
             // 
-            this.label9.BackColor = System.Drawing.Color.LightGreen;
-            this.label9.Dock = System.Windows.Forms.DockStyle.Top;
-            this.label9.ForeColor = System.Drawing.Color.Black;
-            this.label9.Location = new System.Drawing.Point(0, 69);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(853, 23);
-            this.label9.TabIndex = 5;
-            this.label9.Text = "Channel is selected and can be used";
-            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblGreen.BackColor = System.Drawing.Color.LightGreen;
+            this.lblGreen.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblGreen.ForeColor = System.Drawing.Color.Black;
+            this.lblGreen.Location = new System.Drawing.Point(0, 69);
+            this.lblGreen.Name = "lblGreen";
+            this.lblGreen.Size = new System.Drawing.Size(853, 23);
+            this.lblGreen.TabIndex = 5;
+            this.lblGreen.Text = "Channel is selected and can be used";
+            this.lblGreen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRed
             // 
